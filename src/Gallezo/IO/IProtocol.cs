@@ -1,0 +1,9 @@
+namespace Gallezo.IO
+{
+	/// <summary>
+	/// A protocol spoken over an IConnection.
+	/// </summary>
+	public interface IProtocol
+	{
+	}
+}
